@@ -13,10 +13,10 @@ namespace QuasaVia
 
     /// <summary>
     /// ComImport with this Guid lets new URLClass() create the COM class by that identifier;
-    /// ClassInterface 0 means no class interface is generated, so callers work through the
+    /// ClassInterfaceType.None means no class interface is generated, so callers work through the
     /// implemented interfaces.
     /// </summary>
-    [Guid("4E4E00AF-E433-42C9-BE39-58651B76C3C3"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("4E4E00AF-E433-42C9-BE39-58651B76C3C3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class URLClass : VGCore.IVGURL, URL
     {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x60020000)]

@@ -9,9 +9,9 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ClassInterface((short) 0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("4E4E00B0-E433-42C9-BE39-58651B76C3C3")]
-    [TypeLibType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class UserSnapPointClass : VGCore.IVGUserSnapPoint, UserSnapPoint
     {

@@ -12,8 +12,8 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("4E4E00C3-E433-42C9-BE39-58651B76C3C3"), TypeLibType((short) 2)]
-    [ClassInterface((short) 0)]
+    [Guid("4E4E00C3-E433-42C9-BE39-58651B76C3C3"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class VectorClass : VGCore.IVGVector, Vector
     {

@@ -11,8 +11,8 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 2), Guid("4E4E00B1-E433-42C9-BE39-58651B76C3C3")]
-    [ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("4E4E00B1-E433-42C9-BE39-58651B76C3C3")]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class ViewClass : VGCore.IVGView, View
     {

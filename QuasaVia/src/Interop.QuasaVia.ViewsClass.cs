@@ -10,7 +10,7 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ClassInterface((short) 0), TypeLibType((short) 2), Guid("4E4E00B2-E433-42C9-BE39-58651B76C3C3")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("4E4E00B2-E433-42C9-BE39-58651B76C3C3")]
     [ComImport]
     public class ViewsClass : VGCore.IVGViews, Views, IEnumerable
     {

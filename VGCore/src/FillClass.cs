@@ -18,11 +18,11 @@ namespace VGCore
     using System.Runtime.Versioning;
 
     /// <summary>
-    /// ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated and callers
-    /// reach the object only through IVGFill and Fill. TypeLibType 2 is FCanCreate, and ComImport
+    /// ClassInterfaceType.None means no class interface is generated, so callers reach the object
+    /// only through IVGFill and Fill. FCanCreate marks the class as creatable, and ComImport
     /// with the Guid makes new FillClass() create the COM object by that class ID.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("E9880040-8C42-45fd-81EA-2E751150E40F")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E9880040-8C42-45fd-81EA-2E751150E40F")]
     public class FillClass : IVGFill, Fill
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000b)]
@@ -88,13 +88,13 @@ namespace VGCore
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern HatchFill ApplyHatchFill([In, MarshalAs(UnmanagedType.BStr)] string LibraryName, [In, MarshalAs(UnmanagedType.Struct)] object HatchNameOrIndex, [In, MarshalAs(UnmanagedType.Interface), Optional, DefaultParameterValue(null)] Color BackColor, [In, Optional, DefaultParameterValue(false)] bool TransformWithShape, [In, Optional, DefaultParameterValue(false)] bool ScaleLinesWithShape, [In, Optional, DefaultParameterValue(false)] bool UseWorldCoordinates, [In, Optional, DefaultParameterValue((double) 0.0)] double FillScale, [In, Optional, DefaultParameterValue((double) 0.0)] double LineScale, [In, Optional, DefaultParameterValue((double) 0.0)] double FillAngle, [In, Optional, DefaultParameterValue((double) 0.0)] double FillSkew);
         /// <summary>
-        /// TypeLibFunc 1 is FRestricted. The result is marshaled from a BSTR, the same string form
+        /// Both members are FRestricted. The result is marshaled from a BSTR, the same string form
         /// that StringAssign takes in, and StringAssign reports its outcome as a bool.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002001a), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002001a), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string ToString();
-        [DispId(0x6002001b), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6002001b), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool StringAssign([In, MarshalAs(UnmanagedType.BStr)] string FillString);
     }
 }

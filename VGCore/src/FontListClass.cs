@@ -14,7 +14,7 @@ namespace VGCore
     using System.Runtime.InteropServices;
     using System.Runtime.Versioning;
 
-    [ClassInterface((short) 0), TypeLibType((short) 2), Guid("E9880042-8C42-45fd-81EA-2E751150E40F"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E9880042-8C42-45fd-81EA-2E751150E40F"), ComImport]
     public class FontListClass : IVGFontList, FontList, IEnumerable
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace VGCore
     /// <summary>
     /// With ClassInterfaceType.None, callers see only IVGFountainColor and FountainColor.
     /// </summary>
-    [ClassInterface((short) 0), Guid("E9880043-8C42-45fd-81EA-2E751150E40F"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("E9880043-8C42-45fd-81EA-2E751150E40F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class FountainColorClass : IVGFountainColor, FountainColor
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)]

@@ -15,7 +15,7 @@ namespace VGCore
     using System.Runtime.InteropServices;
     using System.Runtime.Versioning;
 
-    [TypeLibType((short) 2), ClassInterface((short) 0), ComImport, Guid("E9880044-8C42-45fd-81EA-2E751150E40F")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, Guid("E9880044-8C42-45fd-81EA-2E751150E40F")]
     public class FountainColorsClass : IVGFountainColors, FountainColors, IEnumerable
     {
         /// <summary>

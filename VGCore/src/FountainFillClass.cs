@@ -13,7 +13,7 @@ namespace VGCore
     using System.Runtime.InteropServices;
     using System.Runtime.Versioning;
 
-    [Guid("E9880045-8C42-45fd-81EA-2E751150E40F"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("E9880045-8C42-45fd-81EA-2E751150E40F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class FountainFillClass : IVGFountainFill, FountainFill
     {
         [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)]
@@ -21,10 +21,10 @@ namespace VGCore
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000c)]
         public virtual extern void Translate([In] double x, [In] double y);
         /// <summary>
-        /// TypeLibFunc 64 is FHidden, so type-library browsers hide this member, but it can still
+        /// FHidden makes type-library browsers hide this member, but it can still
         /// be called.
         /// </summary>
-        [TypeLibFunc((short) 64), DispId(0x6002001a), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6002001a), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetEdgePad([In] int EdgePad);
         [DispId(0x60020030), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void MakeOpaque();

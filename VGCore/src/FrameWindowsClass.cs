@@ -14,7 +14,7 @@ namespace VGCore
     using System.Runtime.InteropServices;
     using System.Runtime.Versioning;
 
-    [ClassInterface((short) 0), TypeLibType((short) 2), ComImport, Guid("E988100B-8C42-45fd-81EA-2E751150E40F")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("E988100B-8C42-45fd-81EA-2E751150E40F")]
     public class FrameWindowsClass : ICUIFrameWindows, FrameWindows, IEnumerable
     {
         /// <summary>

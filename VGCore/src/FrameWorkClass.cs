@@ -21,7 +21,7 @@ namespace VGCore
     /// DefaultMember("Name") makes Name the default member for late-bound and reflection calls on
     /// this class.
     /// </summary>
-    [ClassInterface((short) 0), Guid("E9881001-8C42-45fd-81EA-2E751150E40F"), TypeLibType((short) 2), ComImport, DefaultMember("Name")]
+    [ClassInterface(ClassInterfaceType.None), Guid("E9881001-8C42-45fd-81EA-2E751150E40F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, DefaultMember("Name")]
     public class FrameWorkClass : ICUIFrameWork, FrameWork
     {
         [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)]

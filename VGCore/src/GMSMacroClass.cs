@@ -16,7 +16,7 @@ namespace VGCore
     /// <summary>
     /// DefaultMember("Name") makes Name the member used for default late-bound access.
     /// </summary>
-    [DefaultMember("Name"), Guid("E98800B8-8C42-45fd-81EA-2E751150E40F"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
+    [DefaultMember("Name"), Guid("E98800B8-8C42-45fd-81EA-2E751150E40F"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GMSMacroClass : IVGGMSMacro, GMSMacro
     {
         [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)]

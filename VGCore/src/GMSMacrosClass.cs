@@ -14,7 +14,7 @@ namespace VGCore
     using System.Runtime.InteropServices;
     using System.Runtime.Versioning;
 
-    [TypeLibType((short) 2), Guid("E98800B9-8C42-45fd-81EA-2E751150E40F"), ClassInterface((short) 0), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E98800B9-8C42-45fd-81EA-2E751150E40F"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class GMSMacrosClass : IVGGMSMacros, GMSMacros, IEnumerable
     {
         /// <summary>

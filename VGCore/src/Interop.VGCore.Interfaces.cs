@@ -51,10 +51,10 @@ namespace VGCore
         [DispId(0x60020019)]
         [return: MarshalAs(UnmanagedType.Interface)]
         HatchFill ApplyHatchFill([In, MarshalAs(UnmanagedType.BStr)] string LibraryName, [In, MarshalAs(UnmanagedType.Struct)] object HatchNameOrIndex, [In, MarshalAs(UnmanagedType.Interface), Optional, DefaultParameterValue(null)] Color BackColor, [In, Optional, DefaultParameterValue(false)] bool TransformWithShape, [In, Optional, DefaultParameterValue(false)] bool ScaleLinesWithShape, [In, Optional, DefaultParameterValue(false)] bool UseWorldCoordinates, [In, Optional, DefaultParameterValue((double) 0.0)] double FillScale, [In, Optional, DefaultParameterValue((double) 0.0)] double LineScale, [In, Optional, DefaultParameterValue((double) 0.0)] double FillAngle, [In, Optional, DefaultParameterValue((double) 0.0)] double FillSkew);
-        [DispId(0x6002001a), TypeLibFunc((short) 1)]
+        [DispId(0x6002001a), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string ToString();
-        [DispId(0x6002001b), TypeLibFunc((short) 1)]
+        [DispId(0x6002001b), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         bool StringAssign([In, MarshalAs(UnmanagedType.BStr)] string FillString);
     }
 
@@ -110,7 +110,7 @@ namespace VGCore
         void SetAngle([In] double Angle);
         [DispId(0x6002000c)]
         void Translate([In] double x, [In] double y);
-        [DispId(0x6002001a), TypeLibFunc((short) 64)]
+        [DispId(0x6002001a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetEdgePad([In] int EdgePad);
         [DispId(0x60020030)]
         void MakeOpaque();

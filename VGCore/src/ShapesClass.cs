@@ -11,8 +11,8 @@ namespace VGCore
 	/// </summary>
 	[Guid("E9880078-8C42-45FD-81EA-2E751150E40F")]
 	[ComImport]
-	[TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class ShapesClass : IVGShapes, Shapes, IEnumerable
 	{
 		/// <summary>

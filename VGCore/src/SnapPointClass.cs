@@ -9,8 +9,8 @@ namespace VGCore
 	/// </summary>
 	[Guid("E9880079-8C42-45FD-81EA-2E751150E40F")]
 	[ComImport]
-	[ClassInterface((short)0)]
-	[TypeLibType((short)2)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class SnapPointClass : IVGSnapPoint, SnapPoint
 	{
 		/// <summary>

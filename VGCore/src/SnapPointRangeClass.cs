@@ -11,8 +11,8 @@ namespace VGCore
 	/// </summary>
 	[Guid("E988007A-8C42-45FD-81EA-2E751150E40F")]
 	[ComImport]
-	[ClassInterface((short)0)]
-	[TypeLibType((short)2)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class SnapPointRangeClass : IVGSnapPointRange, SnapPointRange, IEnumerable
 	{
 		/// <summary>

@@ -11,8 +11,8 @@ namespace VGCore
 	/// </summary>
 	[Guid("E988007D-8C42-45FD-81EA-2E751150E40F")]
 	[ComImport]
-	[TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class SpreadsClass : IVGSpreads, Spreads, IEnumerable
 	{
 		/// <summary>

@@ -10,8 +10,8 @@ namespace VGCore
 	/// </summary>
 	[Guid("E9881017-8C42-45FD-81EA-2E751150E40F")]
 	[ComImport]
-	[ClassInterface((short)0)]
-	[TypeLibType((short)2)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class StatusTextClass : ICUIStatusText, StatusText
 	{
 		/// <summary>

@@ -14,8 +14,8 @@ namespace VGCore
 	/// </summary>
 	[Guid("E988007F-8C42-45FD-81EA-2E751150E40F")]
 	[ComImport]
-	[ClassInterface((short)0)]
-	[TypeLibType((short)2)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class StructColorConversionOptionsClass : IVGStructColorConversionOptions, StructColorConversionOptions
 	{
 

@@ -14,8 +14,8 @@ namespace VGCore
 	/// </summary>
 	[Guid("E9880085-8C42-45FD-81EA-2E751150E40F")]
 	[ComImport]
-	[TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class StructImportOptionsClass : IVGStructImportOptions, StructImportOptions
 	{
 

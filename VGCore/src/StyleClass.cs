@@ -9,8 +9,8 @@ namespace VGCore
 	/// </summary>
 	[Guid("E988008C-8C42-45FD-81EA-2E751150E40F")]
 	[ComImport]
-	[TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class StyleClass : IVGStyle, Style
 	{
 		/// <summary>
